@@ -1,0 +1,5 @@
+namespace BRASATEC.Application
+{
+  // DELEGATE:  FileNameChangedHandler
+  public delegate void FileNameChangedHandler(string strFileName);
+}
