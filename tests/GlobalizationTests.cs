@@ -67,6 +67,11 @@ namespace BRASATEC.Application.Tests
 			Assert.Equal("de", gMgr.Language);
 			Assert.Equal("Hauptfenster", gMgr.GetTagText("Main", "Title"));
 			Assert.Equal("Beenden", gMgr.GetTagText("Quit"));
+
+			oResource.hashTags.Clear();
+			gMgr = WriteAndLoad(oResource);
+			Assert.Equal("App", gMgr.Application);
+			Assert.Equal("de", gMgr.Language);
 		}
 	}
 }

@@ -38,6 +38,7 @@ namespace BRASATEC.Application.Globalization
               strApplication = reader.ReadElementString("application");
               strLanguage = reader.ReadElementString("language");
               reader.ReadStartElement("tags");
+              reader.MoveToContent();
               // Reads tag entries until the closing tags element; an empty tags list ends the loop
               // at once.
               while (reader.NodeType != XmlNodeType.EndElement)
