@@ -126,10 +126,15 @@ namespace BRASATEC.Application.Globalization
 
 				XmlTextReader reader = new XmlTextReader(strFile);
 				reader.XmlResolver = null;
-				gMgr.oResource = ser.Deserialize(reader) as GlobalizationResources;
-				// Close is skipped if Deserialize throws, so the file handle stays open until
-				// collected.
-				reader.Close();
+				try
+				{
+					gMgr.oResource = ser.Deserialize(reader) as GlobalizationResources;
+				}
+				finally
+				{
+					// Closed even when Deserialize throws, so a failed load releases the file.
+					reader.Close();
+				}
 
 				return gMgr;
 			}
