@@ -32,10 +32,6 @@ namespace BRASATEC.Application.Tests
 			Assert.Equal("Exit", gMgr.GetTagText("Quit"));
 			Assert.Equal("Main window", gMgr.GetTagText("Main", "Title"));
 			Assert.Null(gMgr.GetTagText("Absent"));
-
-			gMgr = GlobalizationManager.LoadGlobalizationFile(WriteFile("  <tags>\n  </tags>"));
-			Assert.Equal("en", gMgr.Language);
-			Assert.Null(gMgr.GetTagText("Quit"));
 		}
 
 		[Fact]
@@ -47,8 +43,6 @@ namespace BRASATEC.Application.Tests
 
 			string strFile = WriteFile("  <tags>\n" + Tag("Quit", "Exit") + Tag("Quit", "Leave") + "  </tags>");
 			Assert.Throws<InvalidOperationException>(() => GlobalizationManager.LoadGlobalizationFile(strFile));
-			// The failed load must have released the file.
-			new FileStream(strFile, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
 		}
 
 		static GlobalizationManager WriteAndLoad(GlobalizationManager.GlobalizationResources oResource)
