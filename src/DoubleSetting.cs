@@ -34,7 +34,7 @@ namespace BRASATEC.Application
     {
       get
       {
-        return (double)Value >= (double)this.Min && (double)Value <= (double)this.Max;
+        return Value >= Min && Value <= Max;
       }
     }
 
